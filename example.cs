@@ -1,0 +1,4 @@
+#:project src
+using OxyPlot.Xamarin.Forms.Platform.Android;
+
+System.Console.WriteLine(Resource.Xml.standalone_badge);
